@@ -93,7 +93,7 @@ namespace FileManagerTool
         {
             String path = "";
 
-            if (Clipboard.ContainsFileDropList())
+            if (Clipboard.ContainsFileDropList() && Clipboard.GetFileDropList() != null)
             {
                 StringCollection múltipleFileOrFolder = Clipboard.GetFileDropList();
                 // Exactly one dropped item is accepted; several items or none are rejected here
@@ -127,7 +127,7 @@ namespace FileManagerTool
         {
             // A drop list is passed on without a message; the collection constructor drops entries
             // that do not exist.
-            if (Clipboard.ContainsFileDropList())
+            if (Clipboard.ContainsFileDropList() && Clipboard.GetFileDropList() != null)
             {
                 StringCollection object2Backup = Clipboard.GetFileDropList();
                 return new FileSystemCollection(object2Backup);

@@ -128,9 +128,8 @@ namespace FileManagerTool
             View.numDays1.Value = CurrentJob.BackupAfterDays;
             View.numHours1.Value = CurrentJob.BackupAfterHours;
 
-            // Both combos get the same stored value because Day and Week share cmbWeek1 and Month
-            // uses cmbMonth1; the branches below set the one that matters again.
-            View.cmbWeek1.SelectedIndex = CurrentJob.ServiceTriggerDayInterval;
+            // Month uses cmbMonth1 and Day and Week share cmbWeek1, which the Day and Week branches
+            // below set, as a month day can lie past the last week day.
             View.cmbMonth1.SelectedIndex = CurrentJob.ServiceTriggerDayInterval;
             // Assumes MaxVersions is at least 1; a stored 0 gives index -1, which clears the
             // selection.
@@ -150,6 +149,7 @@ namespace FileManagerTool
             if (CurrentJob.ServiceCheckMode == ServiceIntervalEnum.Day)
             {
                 View.rdoDay1.Checked = true;
+                View.cmbWeek1.SelectedIndex = CurrentJob.ServiceTriggerDayInterval;
                 View.dtpMntDay1.Value = CurrentJob.ServiceTriggerTimeInterval;
             }
             else if (CurrentJob.ServiceCheckMode == ServiceIntervalEnum.Week)

@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using FileManagerLibrary.Base;
+using FileManagerLibrary.Base.FileBase;
 
 using FileManagerBase;
 

@@ -1,6 +1,5 @@
 using FileManagerLibrary.Base.FileBase;
 using FileManagerBase;
-using FileManagerLibrary.Base.Overrides;
 using FileManagerLibrary.Base.UIData;
 using Logging;
 using System.Collections.Generic;
