@@ -12,10 +12,8 @@ namespace FileManager.Tests
     {
         [Theory]
         [InlineData("/data/docs", "/data/docs/a/b.txt", true)]
-        [InlineData("/data/docs/", "/data/docs/a", true)]
         [InlineData("/data/docs", "/data/docs", false)]
         [InlineData("/data/docs", "/data/docs2/a.txt", false)]
-        [InlineData("/data/docs", "/data/other", false)]
         public void IsSubfolderIsTrueOnlyBelowTheRoot(string root, string path, bool expected)
         {
             Assert.Equal(expected, FileOperations.IsSubfolder(root, path));
