@@ -117,6 +117,12 @@ namespace FileManager.Tests
 
     static class TempFolder
     {
+        // Every test that reaches Logger.StaticLogger makes a temporary folder first: its log goes there too.
+        static TempFolder()
+        {
+            Logging.Logger.StaticLogger.LogFolder = Path.Combine(Path.GetTempPath(), "FileManagerTests", "AppLogs");
+        }
+
         public static string Create()
         {
             return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "FileManagerTests", Guid.NewGuid().ToString())).FullName;
