@@ -131,7 +131,7 @@ namespace FileManagerTool
             if (Saved == false)
             {
                 if (MessageBox.Show("Close without making changes?", "Changes", MessageBoxButtons.YesNo) == DialogResult.No)
-                    e.Cancel = !e.Cancel;
+                    e.Cancel = true;
             }
 
             base.OnClosing(e);

@@ -111,7 +111,7 @@ namespace FileManagerTool
                 CurrentJob.FileSettings.MaxFileSize = (Int32)View.numExceedsize.Value;
                 CurrentJob.FileSettings.MaxFileSizeType = (FileSizeTypeEnum)Enum.Parse(typeof(FileSizeTypeEnum), View.cmbSizeType.SelectedItem.ToString());
             }
-            else CurrentJob.FolderSettings.FileCheckMode = FileCheckModeEnum.NoChecks;
+            else CurrentJob.FileSettings.FileSizeCheckEnabled = false;
 
 
             return true;
@@ -242,7 +242,7 @@ namespace FileManagerTool
                 View.numHours1.Enabled = true;
 
                 View.numWaitMin.Enabled = false;
-                View.lblWaitMin.Enabled = true;
+                View.lblWaitMin.Enabled = false;
 
             }
             else

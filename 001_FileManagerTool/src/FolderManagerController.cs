@@ -123,10 +123,12 @@ namespace FileManagerTool
                 if (View.rdoMove.Checked)
                 {
                     // Move always turns deletion of empty folders on; IsUILoading keeps
-                    // HndlDeleteEmptyFoldersCheckChanged from asking for confirmation.
+                    // HndlDeleteEmptyFoldersCheckChanged from asking for confirmation, and is then
+                    // put back as it was, so a load in progress stays flagged.
+                    bool wasUILoading = View.IsUILoading;
                     View.IsUILoading = true;
                     View.chkDeleteEmptyFolders.Checked = true;
-                    View.IsUILoading = false;
+                    View.IsUILoading = wasUILoading;
                 }
                 else
                     View.chkDeleteEmptyFolders.Checked = CurrentJob.FolderSettings.IncludeEmptyFolders;

@@ -11,12 +11,13 @@ namespace FileManagerService
     {
         private FileManager mgr = FileManager.FileManagerInit();
         System.Timers.Timer timer;
+        private readonly object backupLock = new object();
+        private DateTime lastBackupHour;
 
         public void StartService()
         {
             timer = new System.Timers.Timer();
-            // Checks once a minute, so a matching hour fires a backup on every tick during that
-            // hour, up to sixty times.
+            // Checks once a minute; PerformBackup runs once in a matching hour.
             timer.Interval = 60000;
             timer.Elapsed += new System.Timers.ElapsedEventHandler(timer_Elapsed);
             timer.Enabled = true;
@@ -72,11 +73,19 @@ namespace FileManagerService
 
         private void timer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            Trigger();
+            // A tick that comes while an earlier backup still runs is skipped.
+            if (!Monitor.TryEnter(backupLock)) return;
+            try { Trigger(); }
+            finally { Monitor.Exit(backupLock); }
         }
 
         private void PerformBackup()
         {
+            // The hour is taken once, however many ticks fall in it.
+            DateTime hour = DateTime.Now.Date.AddHours(DateTime.Now.Hour);
+            if (hour == lastBackupHour) return;
+            lastBackupHour = hour;
+
             FileSystemOperations fsOps = new FileSystemOperations();
 
             // Each configured folder is backed up in turn with the same global mode, backup root

@@ -84,6 +84,10 @@ namespace FileManager.Tests
             Assert.Equal(2, edit.cmbMultipleCopies.SelectedIndex);
             Assert.True(edit.rdoCopy1.Checked);
             Assert.Equal(Path.Combine("/backups", job.JobGUID.ToString()), edit.txtbckLocation1.Text);
+
+            edit.chkFileSizeExceeded.Checked = false;
+            Assert.True(edit.FileManager.SaveData());
+            Assert.False(job.FileSettings.FileSizeCheckEnabled);
         }
 
         [Fact]

@@ -34,9 +34,14 @@ namespace FileManager.Tests
             store.ServiceAppSettings.ServiceTriggerTimeInterval = DateTime.Now;
             store.Save();
 
-            new ServiceInterface().Trigger();
+            ServiceInterface service = new ServiceInterface();
+            service.Trigger();
 
-            Assert.True(File.Exists(Path.Combine(backup, "sub", "a.txt")));
+            string copy = Path.Combine(backup, "sub", "a.txt");
+            Assert.True(File.Exists(copy));
+            File.Delete(copy);
+            service.Trigger();
+            Assert.False(File.Exists(copy));
         }
 
         [Fact]
