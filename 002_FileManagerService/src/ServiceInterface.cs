@@ -75,8 +75,14 @@ namespace FileManagerService
         {
             // A tick that comes while an earlier backup still runs is skipped.
             if (!Monitor.TryEnter(backupLock)) return;
-            try { Trigger(); }
-            finally { Monitor.Exit(backupLock); }
+            try
+            {
+                Trigger();
+            }
+            finally
+            {
+                Monitor.Exit(backupLock);
+            }
         }
 
         private void PerformBackup()
