@@ -76,7 +76,7 @@ namespace FileManagerTool
         /// Removes only when exactly one item is selected; with none or several selected, the list
         /// is left unchanged and false is returned.
         /// </summary>
-        protected internal bool DeleteSelctedItem(ListBox lst)
+        protected internal bool DeleteSelectedItem(ListBox lst)
         {
             if (lst.SelectedItems.Count == 1)
             {
@@ -95,15 +95,15 @@ namespace FileManagerTool
 
             if (Clipboard.ContainsFileDropList() && Clipboard.GetFileDropList() != null)
             {
-                StringCollection múltipleFileOrFolder = Clipboard.GetFileDropList();
+                StringCollection multipleFileOrFolder = Clipboard.GetFileDropList();
                 // Exactly one dropped item is accepted; several items or none are rejected here
                 // rather than picking one.
-                if (múltipleFileOrFolder.Count != 1)
+                if (multipleFileOrFolder.Count != 1)
                 {
                     Global.MessageBoxShow("Invalid Path in ClipBoard");
                     return "";
                 }
-                path = múltipleFileOrFolder[0];
+                path = multipleFileOrFolder[0];
             }
             else if (Clipboard.ContainsText())
 
@@ -134,8 +134,8 @@ namespace FileManagerTool
             }
             else if (Clipboard.ContainsText())
             {
-                String múltipleFileOrFolder = Clipboard.GetText();
-                if (múltipleFileOrFolder == (null))
+                String multipleFileOrFolder = Clipboard.GetText();
+                if (multipleFileOrFolder == (null))
                 {
                     return new FileSystemCollection();
                 }
@@ -145,7 +145,7 @@ namespace FileManagerTool
                     // Only whole-line breaks matching Environment.NewLine split entries; blank
                     // lines are dropped, and a line with leading or trailing spaces stays as it is
                     // and then fails the existence check.
-                    list.AddRange(múltipleFileOrFolder.Split(new string[] { Environment.NewLine.ToString() }, StringSplitOptions.RemoveEmptyEntries));
+                    list.AddRange(multipleFileOrFolder.Split(new string[] { Environment.NewLine.ToString() }, StringSplitOptions.RemoveEmptyEntries));
 
                     // Walks backwards so removing an entry never shifts the index of an entry
                     // still to be checked; with 3 lines it reads indexes 2, 1, 0.

@@ -113,7 +113,7 @@ namespace FileManagerTool
             this.txtbckLocation1 = new System.Windows.Forms.TextBox();
             this.btnClipboard1 = new System.Windows.Forms.Button();
             this.txtBackupSetName1 = new System.Windows.Forms.TextBox();
-            this.txtBrowse1 = new System.Windows.Forms.Button();
+            this.btnBrowse1 = new System.Windows.Forms.Button();
             this.label12 = new System.Windows.Forms.Label();
             this.label13 = new System.Windows.Forms.Label();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
@@ -729,7 +729,7 @@ namespace FileManagerTool
             this.groupBox3.Controls.Add(this.groupBox8);
             this.groupBox3.Controls.Add(this.btnClipboard1);
             this.groupBox3.Controls.Add(this.txtBackupSetName1);
-            this.groupBox3.Controls.Add(this.txtBrowse1);
+            this.groupBox3.Controls.Add(this.btnBrowse1);
             this.groupBox3.Controls.Add(this.label12);
             this.groupBox3.Controls.Add(this.label13);
             this.groupBox3.Location = new System.Drawing.Point(14, 8);
@@ -1188,16 +1188,16 @@ namespace FileManagerTool
             this.txtBackupSetName1.Size = new System.Drawing.Size(745, 20);
             this.txtBackupSetName1.TabIndex = 6;
             // 
-            // txtBrowse1
+            // btnBrowse1
             // 
-            this.txtBrowse1.Location = new System.Drawing.Point(705, 59);
-            this.txtBrowse1.Name = "txtBrowse1";
-            this.txtBrowse1.Size = new System.Drawing.Size(55, 21);
-            this.txtBrowse1.TabIndex = 4;
-            this.txtBrowse1.Text = "Browse";
-            this.txtBrowse1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.txtBrowse1.UseVisualStyleBackColor = true;
-            this.txtBrowse1.Click += new System.EventHandler(this.txtBrowse1_Click);
+            this.btnBrowse1.Location = new System.Drawing.Point(705, 59);
+            this.btnBrowse1.Name = "btnBrowse1";
+            this.btnBrowse1.Size = new System.Drawing.Size(55, 21);
+            this.btnBrowse1.TabIndex = 4;
+            this.btnBrowse1.Text = "Browse";
+            this.btnBrowse1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.btnBrowse1.UseVisualStyleBackColor = true;
+            this.btnBrowse1.Click += new System.EventHandler(this.btnBrowse1_Click);
             // 
             // label12
             // 
@@ -1346,7 +1346,7 @@ namespace FileManagerTool
         internal System.Windows.Forms.TextBox txtbckLocation1;
         internal System.Windows.Forms.Button btnClipboard1;
         internal System.Windows.Forms.TextBox txtBackupSetName1;
-        internal System.Windows.Forms.Button txtBrowse1;
+        internal System.Windows.Forms.Button btnBrowse1;
         internal System.Windows.Forms.ComboBox cmbMultipleCopies;
         internal System.Windows.Forms.ListBox lstFileNames;
         internal System.Windows.Forms.Button btnDeleteFiles;

@@ -16,7 +16,7 @@ namespace FileManagerTool
         [Serializable]
         public delegate Boolean MyEventHandler<TEventArgs>(object sender, TEventArgs e);
 
-        #region Prviate declarations
+        #region Private declarations
         BackupJob currentBackupJob;
 
         MyEventHandler<GenericEventArgsType<BackupJob>> NotifySaved;
@@ -169,7 +169,7 @@ namespace FileManagerTool
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            FolderManager.DeleteSelctedItem(lstExcludedFolders);
+            FolderManager.DeleteSelectedItem(lstExcludedFolders);
         }
 
         private void btnClipboard_Click(object sender, EventArgs e)
@@ -196,7 +196,7 @@ namespace FileManagerTool
 
         private void btnCopyCliptoDestination_Click(object sender, EventArgs e)
         {
-            FolderManager.btnCopyCliptoDestination();
+            FolderManager.HndlbtnCopyCliptoDestinationClick();
         }
 
         private void btnCopyfrmClipBoard_Click(object sender, EventArgs e)
@@ -274,10 +274,10 @@ namespace FileManagerTool
 
         private void btnDeleteFiles_Click(object sender, EventArgs e)
         {
-            FileManager.DeleteSelctedItem(lstFileNames);
+            FileManager.DeleteSelectedItem(lstFileNames);
         }
 
-        private void txtBrowse1_Click(object sender, EventArgs e)
+        private void btnBrowse1_Click(object sender, EventArgs e)
         {
             FileManager.HndlAddFiles();
         }

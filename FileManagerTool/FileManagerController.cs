@@ -16,7 +16,7 @@ namespace FileManagerTool
         /// <summary>
         /// Count of pending radio change events to ignore; see HandleOnFileOperationModeChanged.
         /// </summary>
-        internal Int32 validated = 0;
+        internal Int32 eventsToSkip = 0;
 
         public FileManagerController (BackupJobManagerView view, BackupJob currentJob, Boolean isEditMode) : 
                                      base(view, currentJob, isEditMode)
@@ -324,8 +324,8 @@ namespace FileManagerTool
             // restoring a radio button, so they are consumed without prompting again. Setting a
             // radio button raises change events on both the button turned on and the one turned
             // off.
-            if (validated > 0) {
-                validated--;
+            if (eventsToSkip > 0) {
+                eventsToSkip--;
                 return;
             }
 
@@ -341,15 +341,15 @@ namespace FileManagerTool
                         // rechecking the sender plus one for the event still pending from the
                         // original click. Changing these counts would either re-show the prompt or
                         // swallow a real user change.
-                        validated = 2;
+                        eventsToSkip = 2;
                         ((RadioButton)sender).Checked = true;
-                        validated++;
+                        eventsToSkip++;
                     }
                     else
                     {
                         // Accepting still leaves one pending event from the other button in the
                         // same click, so it is counted to avoid a second prompt.
-                        validated++;
+                        eventsToSkip++;
                     }
                 }
             }

@@ -17,7 +17,7 @@ namespace FileManagerTool
         /// Each positive value makes HndlCopyModeCheckChanged skip one call and count down, so that
         /// Checked changes made or caused by the handler itself do not prompt again.
         /// </summary>
-        internal int validated = 0;
+        internal int eventsToSkip = 0;
         public FolderManagerController(BackupJobManagerView view, BackupJob currentJob, bool isEditMode)
             : base(view, currentJob, isEditMode)
         {
@@ -69,9 +69,9 @@ namespace FileManagerTool
         {
             // Swallows one call queued by an earlier answer; the layout below is left as the
             // previous call set it.
-            if (validated > 0)
+            if (eventsToSkip > 0)
             {
-                validated--;
+                eventsToSkip--;
                 return;
             }
             if (!View.IsUILoading)
@@ -87,12 +87,12 @@ namespace FileManagerTool
                         // No puts the check back on sender. The 2 covers the calls raised by
                         // re-checking it, and the increment covers the call still pending from the
                         // original click.
-                        validated = 2;
+                        eventsToSkip = 2;
                         ((RadioButton)(sender)).Checked = true;
-                        validated++;
+                        eventsToSkip++;
                     }
                     else
-                        validated++;
+                        eventsToSkip++;
                 }
             }
             if (View.rdoCopy.Checked || View.rdoMove.Checked)
@@ -465,7 +465,7 @@ namespace FileManagerTool
                 View.txtbckLocation.Text = View.OriginalRootBackUpFolder;
         }
 
-        internal void btnCopyCliptoDestination()
+        internal void HndlbtnCopyCliptoDestinationClick()
         {
             string passedAsPath = GetDirectoryFromClipBoard();
 

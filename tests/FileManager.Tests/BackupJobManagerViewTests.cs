@@ -91,17 +91,17 @@ namespace FileManager.Tests
         }
 
         [Fact]
-        public void DeleteSelctedItemRemovesOnlyASingleSelectedItem()
+        public void DeleteSelectedItemRemovesOnlyASingleSelectedItem()
         {
             BackupJobManagerView view = new BackupJobManagerView(new BackupJob(), false, BackupJobModeEnum.Folder);
             ListBox list = view.lstExcludedFolders;
             list.Items.AddRange(new object[] { "a", "b" });
 
-            Assert.False(view.FolderManager.DeleteSelctedItem(list));
+            Assert.False(view.FolderManager.DeleteSelectedItem(list));
             Assert.Equal(2, list.Items.Count);
 
             list.SelectedIndex = 1;
-            Assert.True(view.FolderManager.DeleteSelctedItem(list));
+            Assert.True(view.FolderManager.DeleteSelectedItem(list));
             Assert.Equal(new object[] { "a" }, list.Items.Cast<object>());
         }
 
