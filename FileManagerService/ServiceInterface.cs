@@ -59,7 +59,7 @@ namespace FileManagerService
 
                 case ServiceIntervalEnum.Daily:
 
-                    if ((DateTime.Now.Hour == mgr.ServiceAppSettings.ServiceTriggerTimeInterval.Hour))
+                    if (DateTime.Now.Hour == mgr.ServiceAppSettings.ServiceTriggerTimeInterval.Hour)
                         PerformBackup();
 
                     break;

@@ -135,7 +135,7 @@ namespace FileManagerTool
             else if (Clipboard.ContainsText())
             {
                 String multipleFileOrFolder = Clipboard.GetText();
-                if (multipleFileOrFolder == (null))
+                if (multipleFileOrFolder == null)
                 {
                     return new FileSystemCollection();
                 }
@@ -145,7 +145,7 @@ namespace FileManagerTool
                     // Only whole-line breaks matching Environment.NewLine split entries; blank
                     // lines are dropped, and a line with leading or trailing spaces stays as it is
                     // and then fails the existence check.
-                    list.AddRange(multipleFileOrFolder.Split(new string[] { Environment.NewLine.ToString() }, StringSplitOptions.RemoveEmptyEntries));
+                    list.AddRange(multipleFileOrFolder.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
 
                     // Walks backwards so removing an entry never shifts the index of an entry
                     // still to be checked; with 3 lines it reads indexes 2, 1, 0.

@@ -167,14 +167,14 @@ namespace FileManagerTool
             else if (CurrentJob.ServiceCheckMode == ServiceIntervalEnum.File_Modified_I)
             {
                 View.rdoModified.Checked = true;
-                View.numWaitMin.Value = (CurrentJob.FileSettings.WaitSecondsOnFileChange);
+                View.numWaitMin.Value = CurrentJob.FileSettings.WaitSecondsOnFileChange;
             }
 
 
             if (CurrentJob.FileSettings.FileSizeCheckEnabled)
             {
                 View.chkFileSizeExceeded.Checked = true;
-                View.numExceedsize.Value = (CurrentJob.FileSettings.MaxFileSize);
+                View.numExceedsize.Value = CurrentJob.FileSettings.MaxFileSize;
                 // The unit is found by its enum name in the combo items; a name not in the list
                 // gives index -1.
                 View.cmbSizeType.SelectedIndex = View.cmbSizeType.Items.IndexOf(CurrentJob.FileSettings.MaxFileSizeType.ToString());
@@ -333,7 +333,7 @@ namespace FileManagerTool
             // Move or Delete without asking.
             if (View.IsUILoading == false)
             {
-                if ((View.rdoMove1.Checked || (View.rdoDelete1.Checked)))
+                if (View.rdoMove1.Checked || View.rdoDelete1.Checked)
                 {
                     if (MessageBox.Show("This will delete the files from the source location. Continue?", "Delete Files", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                     {

@@ -88,7 +88,7 @@ namespace FileManagerTool
                         // re-checking it, and the increment covers the call still pending from the
                         // original click.
                         eventsToSkip = 2;
-                        ((RadioButton)(sender)).Checked = true;
+                        ((RadioButton)sender).Checked = true;
                         eventsToSkip++;
                     }
                     else
@@ -336,7 +336,7 @@ namespace FileManagerTool
 
             // The text box shows the derived destination, while OriginalRootBackUpFolder keeps the
             // base folder that SaveData stores.
-            View.txtbckLocation.Text = FileManagerLibrary.Base.FileBase.FileOperations.GetRootBackupDestinationFolder(CurrentJob);
+            View.txtbckLocation.Text = FileOperations.GetRootBackupDestinationFolder(CurrentJob);
             View.OriginalRootBackUpFolder = CurrentJob.RootBackupFolder;
 
             if (CurrentJob.ServiceCheckMode == ServiceIntervalEnum.Daily)
@@ -349,13 +349,13 @@ namespace FileManagerTool
                 View.rdoWeek.Checked = true;
                 // The day interval is stored 1-based and the combo index is 0-based: a stored 3
                 // selects index 2.
-                View.cmbWeek.SelectedIndex = (int)CurrentJob.ServiceTriggerDayInterval - 1;
+                View.cmbWeek.SelectedIndex = CurrentJob.ServiceTriggerDayInterval - 1;
                 View.dtpMntDay.Value = CurrentJob.ServiceTriggerTimeInterval;
             }
             if (CurrentJob.ServiceCheckMode == ServiceIntervalEnum.Monthly)
             {
                 View.rdoMonth.Checked = true;
-                View.cmbMonth.SelectedIndex = (int)CurrentJob.ServiceTriggerDayInterval - 1;
+                View.cmbMonth.SelectedIndex = CurrentJob.ServiceTriggerDayInterval - 1;
                 View.dtpMntDay.Value = CurrentJob.ServiceTriggerTimeInterval;
             }
             if (CurrentJob.FolderSettings.FileCheckMode == FileCheckModeEnum.ByModified)
@@ -371,7 +371,7 @@ namespace FileManagerTool
         public override bool SaveData()
         {
             if (!ValidateContents(LevelsEnum.Final)) return false;
-            CurrentJob.CurrentBackupJobMode = BackupJobModeEnum.Folder; ;
+            CurrentJob.CurrentBackupJobMode = BackupJobModeEnum.Folder;
             CurrentJob.JobSetName = View.txtBackupSetName.Text;
             CurrentJob.FolderSettings.IncludeSubfolders = View.chkIncludeSubFolders.Checked;
             CurrentJob.RootSourceFolder = View.txtRootFolder.Text;
